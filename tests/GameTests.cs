@@ -13,10 +13,9 @@ namespace tictactoe.Tests
     /// </summary>
     public class GameTests : IDisposable
     {
-        static readonly string[] fieldNames = new string[]
-        {
-            "field_ul", "field_uc", "field_ur", "field_ml", "field_mc", "field_mr", "field_dl", "field_dc", "field_dr"
-        };
+        static readonly GameLogic fieldMap = new GameLogic();
+        static readonly string[] fieldNames = Enumerable.Range(0, 9)
+            .Select(fieldID => fieldMap.fieldName_to_fieldID((short)fieldID)).ToArray();
 
         readonly MainForm form;
 
