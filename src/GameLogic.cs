@@ -31,7 +31,7 @@ namespace tictactoe
         /// <summary>
         /// Runs after each move. The human branch calls start_ki, which calls next_player again, so
         /// one click plays both moves; the inner call sets "Spieler 2" and the outer one then
-        /// overwrites it with "Spieler 1".
+        /// overwrites it with "Spieler 1", unless the computer's move ended the game.
         /// </summary>
         public void next_player()
         {
@@ -46,7 +46,10 @@ namespace tictactoe
                 {
                     this.isPlaying = 1;
                     this.start_ki();
-                    Program.MainForm.set_status("Spieler 1 ist dran.");
+                    if (this.isPlaying != -1)
+                    {
+                        Program.MainForm.set_status("Spieler 1 ist dran.");
+                    }
                 }
                 else
                 {
