@@ -139,7 +139,7 @@ namespace tictactoe
                 short count = 0;
                 for (short row = 0; row < 3; row++)
                 {
-                    if (this.check_field(this.fieldID_to_fieldCoord(new short[] { row, col })) == figure)
+                    if (this.check_field(this.fieldCoord_to_fieldID(new short[] { row, col })) == figure)
                     {
                         count++;
                     }
@@ -160,7 +160,7 @@ namespace tictactoe
                 short count = 0;
                 for (short col = 0; col < 3; col++)
                 {
-                    if (this.check_field(this.fieldID_to_fieldCoord(new short[] { row, col })) == figure)
+                    if (this.check_field(this.fieldCoord_to_fieldID(new short[] { row, col })) == figure)
                     {
                         count++;
                     }
@@ -240,7 +240,7 @@ namespace tictactoe
                 {
                     if (neighbour > -1)
                     {
-                        short[] coord = this.fieldCoord_to_fieldID(neighbour);
+                        short[] coord = this.fieldID_to_fieldCoord(neighbour);
                         string value = this.check_field(neighbour);
                         if (value != this.HumanPlayer.figure && value != this.ComputerPlayer.figure)
                         {
@@ -267,7 +267,7 @@ namespace tictactoe
                     {
                         for (short col = 0; col < 3; col++)
                         {
-                            if (this.check_field(this.fieldID_to_fieldCoord(new short[] { row, col })) != figure)
+                            if (this.check_field(this.fieldCoord_to_fieldID(new short[] { row, col })) != figure)
                             {
                                 this.fieldValues[row, col] = kicker;
                             }
@@ -285,7 +285,7 @@ namespace tictactoe
                     {
                         for (short row = 0; row < 3; row++)
                         {
-                            if (this.check_field(this.fieldID_to_fieldCoord(new short[] { row, col })) != figure)
+                            if (this.check_field(this.fieldCoord_to_fieldID(new short[] { row, col })) != figure)
                             {
                                 this.fieldValues[row, col] = kicker;
                             }
@@ -303,7 +303,7 @@ namespace tictactoe
                     // filtered out later as non-empty.
                     for (short fieldID = 0; fieldID < 9; fieldID += 4)
                     {
-                        short[] coord = this.fieldCoord_to_fieldID(fieldID);
+                        short[] coord = this.fieldID_to_fieldCoord(fieldID);
                         this.fieldValues[coord[0], coord[1]] = kicker;
                     }
                 }
@@ -313,7 +313,7 @@ namespace tictactoe
                     {
                         if (this.check_field(fieldID) != figure)
                         {
-                            short[] coord = this.fieldCoord_to_fieldID(fieldID);
+                            short[] coord = this.fieldID_to_fieldCoord(fieldID);
                             this.fieldValues[coord[0], coord[1]] = kicker;
                         }
                     }
@@ -345,7 +345,7 @@ namespace tictactoe
                 {
                     if (this.fieldValues[row, col] == max)
                     {
-                        fieldIDs[found] = this.fieldID_to_fieldCoord(new short[] { row, col });
+                        fieldIDs[found] = this.fieldCoord_to_fieldID(new short[] { row, col });
                         found++;
                     }
                 }
@@ -360,14 +360,14 @@ namespace tictactoe
 
         public string check_field(short fieldID)
         {
-            return Program.MainForm.get_field(this.fieldName_to_fieldID(fieldID));
+            return Program.MainForm.get_field(this.fieldID_to_fieldName(fieldID));
         }
 
         public void change_field(string figure, short fieldID)
         {
             try
             {
-                Program.MainForm.set_field(this.fieldName_to_fieldID(fieldID), figure);
+                Program.MainForm.set_field(this.fieldID_to_fieldName(fieldID), figure);
             }
             catch (Exception)
             {
@@ -380,7 +380,7 @@ namespace tictactoe
         /// </summary>
         private short[] find_neighbours(short fieldID)
         {
-            short[] coord = this.fieldCoord_to_fieldID(fieldID);
+            short[] coord = this.fieldID_to_fieldCoord(fieldID);
             List<short> neighbours = new List<short>();
 
             for (short row = (short)(coord[0] - 1); row <= coord[0] + 1; row++)
@@ -389,7 +389,7 @@ namespace tictactoe
                 {
                     if (row >= 0 && row < 3 && col >= 0 && col < 3)
                     {
-                        short neighbourID = this.fieldID_to_fieldCoord(new short[] { row, col });
+                        short neighbourID = this.fieldCoord_to_fieldID(new short[] { row, col });
                         if (!neighbours.Contains(neighbourID) && neighbourID != fieldID)
                         {
                             neighbours.Add(neighbourID);
@@ -435,9 +435,9 @@ namespace tictactoe
         }
 
         /// <summary>
-        /// Despite the name, turns a [row, col] pair into an ID: row 2, col 1 gives 7.
+        /// Turns a [row, col] pair into an ID: row 2, col 1 gives 7.
         /// </summary>
-        public short fieldID_to_fieldCoord(short[] coord)
+        public short fieldCoord_to_fieldID(short[] coord)
         {
             return (short)(coord[0] * 3 + coord[1]);
         }
@@ -445,7 +445,7 @@ namespace tictactoe
         /// <summary>
         /// Inverse mapping: ID 5 gives [1, 2]; an ID outside 0..8 gives [0, 0].
         /// </summary>
-        public short[] fieldCoord_to_fieldID(short fieldID)
+        public short[] fieldID_to_fieldCoord(short fieldID)
         {
             short[] coord = new short[2];
             short counter = 0;
@@ -467,7 +467,7 @@ namespace tictactoe
         /// <summary>
         /// Maps an ID to its label name; IDs outside 0..8 give an empty name.
         /// </summary>
-        public string fieldName_to_fieldID(short fieldID)
+        public string fieldID_to_fieldName(short fieldID)
         {
             switch (fieldID)
             {
@@ -484,7 +484,7 @@ namespace tictactoe
             }
         }
 
-        public short fieldID_to_fieldName(string fieldname)
+        public short fieldName_to_fieldID(string fieldname)
         {
             switch (fieldname)
             {
@@ -509,7 +509,7 @@ namespace tictactoe
                 {
                     // change_field swallows exceptions, so one failed clear does not stop the rest
                     // of the board being reset.
-                    this.change_field("", this.fieldID_to_fieldCoord(new short[] { row, col }));
+                    this.change_field("", this.fieldCoord_to_fieldID(new short[] { row, col }));
                 }
             }
             this.isPlaying = 0;

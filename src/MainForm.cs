@@ -35,7 +35,7 @@ namespace tictactoe
             if (this.TicTacToe.isPlaying == 0)
             {
                 // A sender whose name is not a known field maps to 0, the upper-left cell.
-                short fieldID = this.TicTacToe.fieldID_to_fieldName(((Label)sender).Name);
+                short fieldID = this.TicTacToe.fieldName_to_fieldID(((Label)sender).Name);
                 bool isFieldEmpty = this.TicTacToe.isFieldEmpty(fieldID);
                 if (isFieldEmpty)
                 {

@@ -15,7 +15,7 @@ namespace tictactoe.Tests
     {
         static readonly GameLogic fieldMap = new GameLogic();
         static readonly string[] fieldNames = Enumerable.Range(0, 9)
-            .Select(fieldID => fieldMap.fieldName_to_fieldID((short)fieldID)).ToArray();
+            .Select(fieldID => fieldMap.fieldID_to_fieldName((short)fieldID)).ToArray();
 
         readonly MainForm form;
 
