@@ -36,8 +36,7 @@ namespace tictactoe
             {
                 // A sender whose name is not a known field maps to 0, the upper-left cell.
                 short fieldID = this.TicTacToe.fieldName_to_fieldID(((Label)sender).Name);
-                bool isFieldEmpty = this.TicTacToe.isFieldEmpty(fieldID);
-                if (isFieldEmpty)
+                if (this.TicTacToe.isFieldEmpty(fieldID))
                 {
 
                     this.TicTacToe.change_field(this.TicTacToe.HumanPlayer.figure, fieldID);
